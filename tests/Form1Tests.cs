@@ -54,6 +54,7 @@ namespace EX008
         public void Button5EndsTheProgram()
         {
             // ProjectData.EndApp ends the whole process, so the click runs in a child: csharp with the build output on MONO_PATH.
+            // The child writes 1 before the click and 2 after it, which it must never reach.
             var output = AppDomain.CurrentDomain.BaseDirectory;
             var start = new ProcessStartInfo("csharp", "-r:System.Windows.Forms -r:EX008.exe -e \"var f = new EX008.Form1(); f.Show(); "
                 + "System.Console.Write(1); ((System.Windows.Forms.Button)f.Controls.Find(\\\"Button5\\\", true)[0]).PerformClick(); System.Console.Write(2);\"")

@@ -544,7 +544,7 @@ protected override void Dispose(bool disposing)
             S = 0;
             N = checked((int)Math.Round(Conversion.Val(TextBox1.Text)));
 
-            for (int I = 1, loopTo = N; I <= loopTo; I = checked(I + 1))
+            for (int I = 1; I <= N; I = checked(I + 1))
                 S = checked(S + I);
 
             TextBox2.Text = Conversion.Str(S);
@@ -554,13 +554,9 @@ protected override void Dispose(bool disposing)
         {
             S = 0;
             N = checked((int)Math.Round(Conversion.Val(TextBox3.Text)));
-            {
-                var withBlock = this;
-                int loopTo = N;
 
-                for (var I = 1; I <= loopTo; I = checked(I + 2))
-                    withBlock.S = checked(withBlock.S + I);
-            }
+            for (var I = 1; I <= N; I = checked(I + 2))
+                S = checked(S + I);
 
             TextBox4.Text = Conversion.Str(S);
         }
@@ -569,13 +565,9 @@ protected override void Dispose(bool disposing)
         {
             S = 0;
             N = checked((int)Math.Round(Conversion.Val(TextBox5.Text)));
-            {
-                var withBlock = this;
-                int loopTo = N;
 
-                for (var I = 2; I <= loopTo; I = checked(I + 2))
-                    withBlock.S = checked(withBlock.S + I);
-            }
+            for (var I = 2; I <= N; I = checked(I + 2))
+                S = checked(S + I);
 
             TextBox6.Text = Conversion.Str(S);
         }
@@ -586,7 +578,7 @@ protected override void Dispose(bool disposing)
             D = checked((int)Math.Round(Conversion.Val(TextBox8.Text)));
             N = checked((int)Math.Round(Conversion.Val(TextBox9.Text)));
             S = 0;
-            for (int I = 1, loopTo = N; I <= loopTo; I = checked(I + 1))
+            for (int I = 1; I <= N; I = checked(I + 1))
                 S = checked(S + (A + (I - 1) * D));
             TextBox10.Text = Conversion.Str(S);
         }

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Runtime.CompilerServices;
 namespace EX008
 {
     [DesignerGenerated()]
@@ -25,7 +24,7 @@ namespace EX008
         IContainer components;
 
         [DebuggerNonUserCode()]
-protected override void Dispose(bool disposing)
+        protected override void Dispose(bool disposing)
         {
             try
             {
